@@ -14,7 +14,7 @@ public class ResourceTests
 		foreach (var kind in typeof(Resource).GetNestedTypes())
 		{
 			var names = kind.GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => f.Name);
-			var ids = names.Select(name => (int)typeof(Resource).GetNestedType(kind.Name)!.GetField(name)!.GetValue(null)!).OrderBy(id => id).ToArray();
+			var ids = names.Select(name => (int)kind.GetField(name)!.GetValue(null)!).OrderBy(id => id).ToArray();
 			if (ids.Length == 0)
 				continue;
 			Assert.Equal(Enumerable.Range(ids[0], ids.Length), ids);
